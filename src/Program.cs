@@ -106,6 +106,7 @@ namespace MidevielRPG
                             Console.WriteLine("thanks for playing the trial for Part 1!");
                             Console.WriteLine("Press enter to restart");
                             Console.ReadLine();
+                            StartApp();
                         }
 
 
@@ -159,9 +160,9 @@ namespace MidevielRPG
                             Console.WriteLine("Your oppenent has a debuf of 1500 hp an is near death");
                             Console.WriteLine("Would you like to 'fight'? or 'Drop' your weapons and bring your sensei to a medic?");
                             string fightORdrop = Console.ReadLine();
-                            switch (fightORdrop)
+                            switch (fightORdrop.ToLower())
                             {
-                                case "fightFightFIGHT":
+                                case "fight":
                                     Console.WriteLine("As you realize how weak your sensei is... you decide to after all");
                                     Console.WriteLine("Take him to the medic");
                                     Console.ReadLine();
@@ -180,7 +181,7 @@ namespace MidevielRPG
                                     Console.ReadLine();
                                     StartApp();
                                     break;
-                                case "dropDropDROP":
+                                case "drop":
                                     Console.WriteLine("Sensei sais 'ai, my son... you have learned the ways of the ninja");
                                     Console.WriteLine("And i have tought you well, but... a.Las' i cannot teach you anymore");
                                     Console.WriteLine("For i am dieing... My last words are... Kill.. The orc ki.. UH! aaaaah");
@@ -303,6 +304,14 @@ namespace MidevielRPG
                     WoodenBow(userCharName, correction);
                 }
             }
+            else
+            {
+                if (correction.ToLower() == "no")
+                {
+                    Console.Clear();
+                    StartApp();
+                }
+            }
         }
         private static void WoodenBow(string userCharName, string correction)
         {
@@ -407,6 +416,8 @@ namespace MidevielRPG
                                             Console.WriteLine("MISS! You delt 0 damage!");
                                             Console.WriteLine("your opponent delt 25 damage! killing you!");
                                             Console.WriteLine("Press enter to restart");
+                                            Console.ReadLine();
+                                            WoodenBow(userCharName, correction);
                                         }
                                         else if (AorBforPara5 == "special")
                                         {
@@ -437,14 +448,6 @@ namespace MidevielRPG
                             Console.Clear();
                             Console.WriteLine("sorry but we could not understand your entry, please press enter to restart");
                             Console.ReadLine();
-                            StartApp();
-                        }
-                    }
-                    else
-                    {
-                        if (correction.ToLower() == "no")
-                        {
-                            Console.Clear();
                             StartApp();
                         }
                     }
