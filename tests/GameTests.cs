@@ -6,7 +6,7 @@ using Xunit;
 namespace MidevielRPG.Tests
 {
     // Plays the built game as a player does: answers on its standard input, what it prints on its standard output.
-    // Every script ends where the game ends by itself: "stop" to "is this correct?", or endgame's two Enters.
+    // Every script ends where the game ends by itself: "stop" to "is this correct?", "wait" to bow master lee (no such choice), or endgame's two Enters.
     public class GameTests
     {
         const string NamePrompt = "Please enter in the name you choose for you charecter";
