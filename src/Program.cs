@@ -373,10 +373,13 @@ namespace MidevielRPG
                         Console.WriteLine("Level up! you are now level 3!");
                         Console.WriteLine("would you like to pick up the orcs stone club?");
                         string para2_01AConforb = Console.ReadLine();
-                        if (para2_01AConforb == "yes")
+                        if (para2_01AConforb.ToLower() == "yes" || para2_01AConforb.ToLower() == "no")
                         {
                             Console.Clear();
-                            Console.WriteLine("a stone club have been added to your inventory");
+                            if (para2_01AConforb.ToLower() == "yes")
+                            {
+                                Console.WriteLine("a stone club have been added to your inventory");
+                            }
                             Console.WriteLine("You take the tools and give them to bow master lee");
                             Console.WriteLine("Bow master lee sais: Thanks " + userCharName);
                             Console.WriteLine("Now i will grant you with a new ability called 'DODGE'");
@@ -384,7 +387,7 @@ namespace MidevielRPG
                             Console.WriteLine("try to dodge my attack");
                             Console.WriteLine("type 'dodge'");
                             string dodgeORnot = Console.ReadLine();
-                            if (dodgeORnot == "dodge")
+                            if (dodgeORnot.ToLower() == "dodge")
                             {
                                 Console.Clear();
                                 Console.WriteLine("Bow master lee attacked you but MISSED!");
@@ -393,14 +396,14 @@ namespace MidevielRPG
                                 Console.WriteLine("now go out in to the forest and fight some orcs i here they are trying to attack the city");
                                 Console.WriteLine("Would you like to go to the 'forest' or 'keep training'?");
                                 string AorBforPara3 = Console.ReadLine();
-                                if (AorBforPara3 == "forest")
+                                if (AorBforPara3.ToLower() == "forest")
                                 {
                                     Console.Clear();
                                     Console.WriteLine("You walk towards the forest as a man aproaches you.");
                                     Console.WriteLine("villager sais: Help! Help! an orc in attacking my family");
                                     Console.WriteLine("Would you like to 'help' or 'continue'?");
                                     string AorBforPara4 = Console.ReadLine();
-                                    if (AorBforPara4 == "help")
+                                    if (AorBforPara4.ToLower() == "help")
                                     {
                                         Console.Clear();
                                         Console.WriteLine("Thank you! so much sir!");
@@ -410,7 +413,7 @@ namespace MidevielRPG
                                         Console.WriteLine("your opponent have 25hp 15ap and 10mp");
                                         Console.WriteLine("would you like to use 'normal' 'special' or 'dodge'?");
                                         string AorBforPara5 = Console.ReadLine();
-                                        if (AorBforPara5 == "normal")
+                                        if (AorBforPara5.ToLower() == "normal")
                                         {
                                             Console.Clear();
                                             Console.WriteLine("MISS! You delt 0 damage!");
@@ -419,7 +422,7 @@ namespace MidevielRPG
                                             Console.ReadLine();
                                             WoodenBow(userCharName, correction);
                                         }
-                                        else if (AorBforPara5 == "special")
+                                        else if (AorBforPara5.ToLower() == "special")
                                         {
                                             Console.Clear();
                                             Console.WriteLine("CRITICAL HIT! you delt 30 damage!");
@@ -440,6 +443,10 @@ namespace MidevielRPG
                                             endgame();
                                         }
                                     }
+                                }
+                                else if (AorBforPara3.ToLower() == "keep training")
+                                {
+                                    WoodenBow(userCharName, correction);
                                 }
                             }
                         }

@@ -67,7 +67,7 @@ namespace MidevielRPG.Tests
         [Fact]
         public void BowPathGoesThroughTheShedOrcTheDodgeAndTheVillagersOrcToEndgame()
         {
-            string output = Play("Ann", "female", "yes", "bow", "", "special", "", "normal", "normal", "yes", "dodge", "forest", "help", "special", "", "", "", "");
+            string output = Play("Ann", "female", "yes", "bow", "", "special", "", "normal", "normal", "yes", "dodge", "Forest", "Help", "Special", "", "", "", "");
             Assert.Contains("a stone club have been added to your inventory", output);
             Assert.Contains("you dodged bow master lees attack!", output);
             Assert.Contains("Heres your reward 100 gold!", output);
@@ -79,7 +79,7 @@ namespace MidevielRPG.Tests
         {
             string output = Play(
                 "Ann", "female", "yes", "sword", "", "normal", "", "special", "",
-                "Ann", "female", "yes", "wooden bow", "", "special", "", "normal", "normal", "yes", "dodge", "forest", "help", "normal", "",
+                "Ann", "female", "yes", "wooden bow", "", "special", "", "normal", "normal", "yes", "dodge", "forest", "help", "Normal", "",
                 "", "normal", "",
                 "", "wait");
             Assert.Contains("Sensei nashimugi delt 5 damage, killing you!", output);
@@ -90,9 +90,16 @@ namespace MidevielRPG.Tests
         }
 
         [Fact]
-        public void AnythingButYesForTheStoneClubRestartsTheGame()
+        public void TheStoneClubTakesYesOrNoAndAnythingElseRestartsTheGame()
         {
-            string output = Play("Ann", "female", "yes", "bow", "", "special", "", "normal", "normal", "nope", "", "Ann", "female", "stop");
+            string output = Play(
+                "Ann", "female", "yes", "bow", "", "special", "", "normal", "normal", "No", "Dodge", "keep training",
+                "", "special", "", "normal", "normal", "Yes", "dodge", "keep training",
+                "", "special", "", "normal", "normal", "nope", "", "Ann", "female", "stop");
+            Assert.Equal(2, Count(output, "You take the tools and give them to bow master lee"));
+            Assert.Equal(1, Count(output, "a stone club have been added to your inventory"));
+            Assert.Equal(2, Count(output, "you dodged bow master lees attack!"));
+            Assert.Equal(3, Count(output, "Your special attack is 'Multi-shot'"));
             Assert.Contains("sorry but we could not understand your entry", output);
             Assert.Equal(2, Count(output, NamePrompt));
         }
