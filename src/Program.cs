@@ -372,11 +372,11 @@ namespace MidevielRPG
                         Console.WriteLine("Win!, the orc have -5hp, 0ap and 0mp");
                         Console.WriteLine("Level up! you are now level 3!");
                         Console.WriteLine("would you like to pick up the orcs stone club?");
-                        string para2_01AConforb = Console.ReadLine();
-                        if (para2_01AConforb.ToLower() == "yes" || para2_01AConforb.ToLower() == "no")
+                        string pickUpClubCHOICE = Console.ReadLine();
+                        if (pickUpClubCHOICE.ToLower() == "yes" || pickUpClubCHOICE.ToLower() == "no")
                         {
                             Console.Clear();
-                            if (para2_01AConforb.ToLower() == "yes")
+                            if (pickUpClubCHOICE.ToLower() == "yes")
                             {
                                 Console.WriteLine("a stone club have been added to your inventory");
                             }
@@ -395,15 +395,15 @@ namespace MidevielRPG
                                 Console.WriteLine("good job " + userCharName);
                                 Console.WriteLine("now go out in to the forest and fight some orcs i here they are trying to attack the city");
                                 Console.WriteLine("Would you like to go to the 'forest' or 'keep training'?");
-                                string AorBforPara3 = Console.ReadLine();
-                                if (AorBforPara3.ToLower() == "forest")
+                                string forestORtraining = Console.ReadLine();
+                                if (forestORtraining.ToLower() == "forest")
                                 {
                                     Console.Clear();
                                     Console.WriteLine("You walk towards the forest as a man aproaches you.");
                                     Console.WriteLine("villager sais: Help! Help! an orc in attacking my family");
                                     Console.WriteLine("Would you like to 'help' or 'continue'?");
-                                    string AorBforPara4 = Console.ReadLine();
-                                    if (AorBforPara4.ToLower() == "help")
+                                    string helpORcontinue = Console.ReadLine();
+                                    if (helpORcontinue.ToLower() == "help")
                                     {
                                         Console.Clear();
                                         Console.WriteLine("Thank you! so much sir!");
@@ -412,8 +412,8 @@ namespace MidevielRPG
                                         Console.WriteLine("FIGHT! you have 20hp 10ap and 5mp");
                                         Console.WriteLine("your opponent have 25hp 15ap and 10mp");
                                         Console.WriteLine("would you like to use 'normal' 'special' or 'dodge'?");
-                                        string AorBforPara5 = Console.ReadLine();
-                                        if (AorBforPara5.ToLower() == "normal")
+                                        string villagerOrcCHOICE = Console.ReadLine();
+                                        if (villagerOrcCHOICE.ToLower() == "normal")
                                         {
                                             Console.Clear();
                                             Console.WriteLine("MISS! You delt 0 damage!");
@@ -422,7 +422,7 @@ namespace MidevielRPG
                                             Console.ReadLine();
                                             WoodenBow(userCharName, correction);
                                         }
-                                        else if (AorBforPara5.ToLower() == "special")
+                                        else if (villagerOrcCHOICE.ToLower() == "special")
                                         {
                                             Console.Clear();
                                             Console.WriteLine("CRITICAL HIT! you delt 30 damage!");
@@ -444,7 +444,7 @@ namespace MidevielRPG
                                         }
                                     }
                                 }
-                                else if (AorBforPara3.ToLower() == "keep training")
+                                else if (forestORtraining.ToLower() == "keep training")
                                 {
                                     WoodenBow(userCharName, correction);
                                 }
