@@ -356,7 +356,7 @@ namespace MidevielRPG
                     Console.WriteLine("your opponent delt 17 damage! killing you!");
                     Console.WriteLine("press enter to restart");
                     Console.ReadLine();
-                    WoodenBow(userCharName, correction); ;
+                    WoodenBow(userCharName, correction);
                 }
                 else if (orcCHOICE.ToLower() == "normal")
                 {
